@@ -41,8 +41,7 @@ public class QuestionAndAnswers2 : MonoBehaviour
     }
     /// <summary>
     /// Writes every row by fixed index. Rows are filled in separate blocks starting at 0, 201, 401,
-    /// 601 and 801, with unassigned rows between them. If the same index is written twice, the
-    /// later assignment replaces the earlier one.
+    /// 601 and 801, with unassigned rows between them.
     /// </summary>
     void questionAnswer()
     {
@@ -2351,8 +2350,7 @@ public class QuestionAndAnswers2 : MonoBehaviour
         questionArray[804, 3] = "4";
         questionArray[804, 4] = "7";
         questionArray[804, 5] = "6";
-        // "&amp;" is stored as those five characters. This code does not convert it to '&'.
-        questionArray[804, 6] = "Correct Answer" + " Turkey and Syria border Iraq to the N &amp; NW, Jordan to the W, Iran to the E and Saudi Arabia to the South.";
+        questionArray[804, 6] = "Correct Answer" + " Turkey and Syria border Iraq to the N & NW, Jordan to the W, Iran to the E and Saudi Arabia to the South.";
         questionArray[804, 7] = "Geography";
 
         questionArray[805, 0] = "Which of these is not a chess piece?";
@@ -2409,18 +2407,16 @@ public class QuestionAndAnswers2 : MonoBehaviour
         questionArray[810, 6] = "Correct Answer";
         questionArray[810, 7] = "Movies";
 
-        // This block assigns row 810 again. These eight assignments replace the values written
-        // just above for the same index.
-        questionArray[810, 0] = "Which country is called the Sugar-Bowl of the world ?";
-        questionArray[810, 1] = "Cuba";
-        questionArray[810, 2] = "India";
-        questionArray[810, 3] = "Norway";
-        questionArray[810, 4] = "Nepal";
-        questionArray[810, 5] = "Cuba";
-        questionArray[810, 6] = "Correct Answer";
-        questionArray[810, 7] = "World";
+        questionArray[812, 0] = "Which country is called the Sugar-Bowl of the world ?";
+        questionArray[812, 1] = "Cuba";
+        questionArray[812, 2] = "India";
+        questionArray[812, 3] = "Norway";
+        questionArray[812, 4] = "Nepal";
+        questionArray[812, 5] = "Cuba";
+        questionArray[812, 6] = "Correct Answer";
+        questionArray[812, 7] = "World";
 
-        // This row is the last one written. Everything from 812 to 2649 remains null.
+        // This row is the last one written. Everything from 813 to 2649 remains null.
         questionArray[811, 0] = "What does a teetotaller abstain from drinking?";
         questionArray[811, 1] = "Tea";
         questionArray[811, 2] = "Coffee";

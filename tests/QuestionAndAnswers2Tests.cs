@@ -30,6 +30,9 @@ public class QuestionAndAnswers2Tests
             new[] { "How many hours are there in a day?", "12", "18", "24", "30", "24", "Correct Answer", "India" },
             Row(questionArray, 0));
         Assert.All(Row(questionArray, 641), Assert.Null);
+        Assert.Equal("In which of these places would you expect to find a presbytery?", questionArray[810, 0]);
+        Assert.Equal("Which country is called the Sugar-Bowl of the world ?", questionArray[812, 0]);
+        Assert.Contains(" N & NW,", questionArray[804, 6]);
     }
 
     [Fact]
