@@ -2082,7 +2082,7 @@ public class QuestionAndAnswers2 : MonoBehaviour
         questionArray[615, 6] = "Correct Answer";
         questionArray[615, 7] = "Bollywood";
        
-        questionArray[616, 0] = "Which adjective denotes a third rank or stage?";
+        questionArray[616, 0] = "What is the sample rate of an audio CD?";
         questionArray[616, 1] = "48.4 kHz";
         questionArray[616, 2] = "22,050 Hz";
         questionArray[616, 3] = "44.1 kHz";
@@ -2098,7 +2098,7 @@ public class QuestionAndAnswers2 : MonoBehaviour
         questionArray[617, 2] = "Tucson, Arizona";
         questionArray[617, 3] = "Richmond, Virginia";
         questionArray[617, 4] = "Redmond, Washington";
-        questionArray[617, 5] = "Santa Clara, California";
+        questionArray[617, 5] = "Redmond, Washington";
         questionArray[617, 6] = "Correct Answer";
         questionArray[617, 7] = "Computer";
        

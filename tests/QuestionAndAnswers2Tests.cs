@@ -32,6 +32,8 @@ public class QuestionAndAnswers2Tests
         Assert.Equal("In which of these places would you expect to find a presbytery?", questionArray[810, 0]);
         Assert.Equal("Which country is called the Sugar-Bowl of the world ?", questionArray[812, 0]);
         Assert.Contains(" N & NW,", questionArray[804, 6]);
+        Assert.Equal("What is the sample rate of an audio CD?", questionArray[616, 0]);
+        Assert.Equal("Redmond, Washington", questionArray[617, 5]);
     }
 
     [Fact]
